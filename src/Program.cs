@@ -14,6 +14,7 @@ namespace measurementConversionAppWin7
             // Visual styles must be turned on before any window is created to take effect.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Form1());
         }
     }
 }
