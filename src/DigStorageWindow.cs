@@ -290,7 +290,7 @@ namespace measurementConversionAppWin7
                     // The combo box accepts typed text, so a unit name not in the list ends up
                     // here.
                     labelWarning.Text = "Please select an item from the list.";
-                    labelWarning.BackColor = Color.Red;
+                    labelWarning.ForeColor = Color.Red;
                     labelWarning.Visible = true;
                 }
             }
