@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using measurementConversionAppWin7;
 using Xunit;
 
 namespace measurementConversionAppWin7.Tests

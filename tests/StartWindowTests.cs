@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using measurementConversionAppWin7;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
