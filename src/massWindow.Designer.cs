@@ -128,8 +128,8 @@ namespace measurementConversionAppWin7
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(380, 148);
-            this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.labelWarning);
+            this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.btnBack);
             this.Controls.Add(this.groupBox1);
             this.Name = "massWindow";
