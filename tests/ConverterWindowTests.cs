@@ -44,6 +44,9 @@ namespace measurementConversionAppWin7.Tests
         {
             using (Form window = (Form)Activator.CreateInstance(windowType))
             {
+                FormDriver.Convert(window, textBox, comboBox, "3", unit);
+                string results = FormDriver.Find<Label>(window, "printLabel").Text;
+
                 FormDriver.Convert(window, textBox, comboBox, "3", "Furlong");
                 AssertWarning(window, NotInList);
 
@@ -56,7 +59,7 @@ namespace measurementConversionAppWin7.Tests
 
                 FormDriver.Convert(window, textBox, comboBox, "3", "");
                 AssertWarning(window, emptyUnitWarning);
-                Assert.False(FormDriver.Find<Label>(window, "printLabel").Visible);
+                Assert.Equal(results, FormDriver.Find<Label>(window, "printLabel").Text);
             }
         }
 
@@ -80,6 +83,8 @@ namespace measurementConversionAppWin7.Tests
             Assert.True(warning.Visible);
             Assert.Equal(Color.Red, warning.ForeColor);
             Assert.Equal(text, warning.Text);
+            // Once a result is shown the results box lies under the warning, which must stay in front.
+            Assert.Same(warning, window.GetChildAtPoint(new Point(warning.Left + 2, warning.Bottom - 2)));
         }
     }
 }
