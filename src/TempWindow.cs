@@ -108,15 +108,13 @@ namespace measurementConversionAppWin7
                 {
                     if (tempInput == 0)
                     {
-                        // For 0 K the constants use 273.15, while the nonzero Celsius result
-                        // subtracts 273; for example 300 K gives 27 C but 80.33 F.
                         Variables.celsius = (float)-273.15;
                         Variables.fahrenheit = (float)-459.67;
                         Variables.kelvin = tempInput;
                     }
                     else
                     {
-                        Variables.celsius = tempInput - (float)273;
+                        Variables.celsius = tempInput - (float)273.15;
                         Variables.fahrenheit = (tempInput - 273.15f) * 1.8f + 32;
                         Variables.kelvin = tempInput;
                     }
