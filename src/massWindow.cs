@@ -149,7 +149,7 @@ namespace measurementConversionAppWin7
                     Variables.ton = MassValue * 0.00635029f;
                     Variables.kilogram = MassValue * 6.35029f;
                     Variables.gram = MassValue * 6350.29f;
-                    Variables.miligram = MassValue * 6350000;
+                    Variables.miligram = MassValue * 6350290;
                     Variables.stone = MassValue;
                     MassPrint();
                 }
