@@ -92,9 +92,9 @@ namespace measurementConversionAppWin7
                         // For 0 F the constants are -17.7778 C and 255.372 K, while the formula
                         // branch below uses 0.5555 and 273, so the two branches do not agree to
                         // the same precision.
-                        Variables.celsius = (float)-17.7778;
+                        Variables.celsius = -17.7778f;
                         Variables.fahrenheit = tempInput;
-                        Variables.kelvin = (float)255.372;
+                        Variables.kelvin = 255.372f;
                     }
                     else
                     {
@@ -108,13 +108,13 @@ namespace measurementConversionAppWin7
                 {
                     if (tempInput == 0)
                     {
-                        Variables.celsius = (float)-273.15;
-                        Variables.fahrenheit = (float)-459.67;
+                        Variables.celsius = -273.15f;
+                        Variables.fahrenheit = -459.67f;
                         Variables.kelvin = tempInput;
                     }
                     else
                     {
-                        Variables.celsius = tempInput - (float)273.15;
+                        Variables.celsius = tempInput - 273.15f;
                         Variables.fahrenheit = (tempInput - 273.15f) * 1.8f + 32;
                         Variables.kelvin = tempInput;
                     }
