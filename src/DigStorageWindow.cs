@@ -63,7 +63,7 @@ namespace measurementConversionAppWin7
             // Only text that int.TryParse accepts reaches the conversion. Values beyond the int
             // range and decimals such as "1.5" are treated as non-numeric. Negative whole numbers
             // pass.
-            bool bitValueString = int.TryParse(txtBxDigStorage.Text, out txtValue);
+            bool txtValueCheck = int.TryParse(txtBxDigStorage.Text, out txtValue);
             float amount;
             // The empty check runs first so a blank box gets this message rather than the "numbers
             // only" one. Whitespace-only text is not "" and falls to the next branch.
@@ -73,7 +73,7 @@ namespace measurementConversionAppWin7
                 labelWarning.ForeColor = Color.Red;
                 labelWarning.Text = "Please make sure a number is entered into the text box\nand measurement is selected.";
             }
-            else if (!bitValueString)
+            else if (!txtValueCheck)
             {
                 labelWarning.Visible = true;
                 labelWarning.ForeColor = Color.Red;

@@ -58,7 +58,7 @@ namespace measurementConversionAppWin7
             int number;
             // Accepts only whole numbers within int range, so input such as "1.5" or digits beyond
             // that range fail here and get the numbers-only warning.
-            bool number2 = int.TryParse(txtBxTime.Text, out number);
+            bool numberCheck = int.TryParse(txtBxTime.Text, out number);
             float convert;
             // Hidden at the start of every click so an old message does not stay next to a new
             // result.
@@ -71,7 +71,7 @@ namespace measurementConversionAppWin7
                 labelWarning.Text = "Please make sure a number is entered into the text box\n" +
                     "and measurement is selected.";
             }
-            else if (!number2)
+            else if (!numberCheck)
             {
                 //if text box is not empty but was not an int
                 labelWarning.Visible = true;
